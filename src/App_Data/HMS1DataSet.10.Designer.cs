@@ -4,8 +4,6 @@ namespace Weltarex.App_Data {
     public partial class HMS1DataSet : global::System.Data.DataSet {
         public partial class SPLoginRow : global::System.Data.DataRow {
             
-            private SPLoginDataTable tableSPLogin;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string UserName {
                 get {

@@ -1,6 +1,5 @@
 namespace Weltarex.App_Data {
     public partial class HMS1DataSet {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class SPReport_PatientWiseMedicalEntryDetailsRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -6,577 +6,673 @@ namespace Weltarex.App_Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Xml.Serialization.XmlRootAttribute("HMS1DataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class HMS1DataSet : global::System.Data.DataSet {
-        public tblApplicationConfigDataTable tblApplicationConfig {
-            get {
-                return this._tblApplicationConfig;
-            }
-        }
-
-        public tblAppointmentDataTable tblAppointment {
-            get {
-                return this._tblAppointment;
-            }
-        }
-
-        public tblBloodDataTable tblBlood {
-            get {
-                return this._tblBlood;
-            }
-        }
-
-        public tblBloodTestDataTable tblBloodTest {
-            get {
-                return this._tblBloodTest;
-            }
-        }
-
-        public tblBloodTestNameDataTable tblBloodTestName {
-            get {
-                return this._tblBloodTestName;
-            }
-        }
-
-        public tblBrandDataTable tblBrand {
-            get {
-                return this._tblBrand;
-            }
-        }
-
-        public tblCashReceiptDataTable tblCashReceipt {
-            get {
-                return this._tblCashReceipt;
-            }
-        }
-
-        public tblChronicVisitDataTable tblChronicVisit {
-            get {
-                return this._tblChronicVisit;
-            }
-        }
-
-        public tblDailyEntryDataTable tblDailyEntry {
-            get {
-                return this._tblDailyEntry;
-            }
-        }
-
-        public tblDesignationDataTable tblDesignation {
-            get {
-                return this._tblDesignation;
-            }
-        }
-
-        public tblENTVisitDataTable tblENTVisit {
-            get {
-                return this._tblENTVisit;
-            }
-        }
-
-        public tblENTVisitDetailsDataTable tblENTVisitDetails {
-            get {
-                return this._tblENTVisitDetails;
-            }
-        }
-
-        public tblGeneralVisitDataTable tblGeneralVisit {
-            get {
-                return this._tblGeneralVisit;
-            }
-        }
-
-        public tblGeneralVisitDetailsDataTable tblGeneralVisitDetails {
-            get {
-                return this._tblGeneralVisitDetails;
-            }
-        }
-
-        public tblGoodsReplaceDataTable tblGoodsReplace {
-            get {
-                return this._tblGoodsReplace;
-            }
-        }
-
-        public tblGroupDataTable tblGroup {
-            get {
-                return this._tblGroup;
-            }
-        }
-
-        public tblHealthConsumerDataTable tblHealthConsumer {
-            get {
-                return this._tblHealthConsumer;
-            }
-        }
-
-        public tblInwardDetailDataTable tblInwardDetail {
-            get {
-                return this._tblInwardDetail;
-            }
-        }
-
-        public tblItemDataTable tblItem {
-            get {
-                return this._tblItem;
-            }
-        }
-
-        public tblLogoDataTable tblLogo {
-            get {
-                return this._tblLogo;
-            }
-        }
-
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblMedicalEntryDataTable tblMedicalEntry {
             get {
-                return this._tblMedicalEntry;
+                return this.tabletblMedicalEntry;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblMedicalEntryDetailsDataTable tblMedicalEntryDetails {
             get {
-                return this._tblMedicalEntryDetails;
+                return this.tabletblMedicalEntryDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblOBSDataTable tblOBS {
             get {
-                return this._tblOBS;
+                return this.tabletblOBS;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblPurchaseDataTable tblPurchase {
             get {
-                return this._tblPurchase;
+                return this.tabletblPurchase;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblPurchaseDetailsDataTable tblPurchaseDetails {
             get {
-                return this._tblPurchaseDetails;
+                return this.tabletblPurchaseDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblPurchaseReturnDataTable tblPurchaseReturn {
             get {
-                return this._tblPurchaseReturn;
+                return this.tabletblPurchaseReturn;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblPurchaseReturnDetailsDataTable tblPurchaseReturnDetails {
             get {
-                return this._tblPurchaseReturnDetails;
+                return this.tabletblPurchaseReturnDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblReasonDataTable tblReason {
             get {
-                return this._tblReason;
+                return this.tabletblReason;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblSpecialistDataTable tblSpecialist {
             get {
-                return this._tblSpecialist;
+                return this.tabletblSpecialist;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblStockDataTable tblStock {
             get {
-                return this._tblStock;
+                return this.tabletblStock;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblSubGroupDataTable tblSubGroup {
             get {
-                return this._tblSubGroup;
+                return this.tabletblSubGroup;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblTempDataTable tblTemp {
             get {
-                return this._tblTemp;
+                return this.tabletblTemp;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblUOMDataTable tblUOM {
             get {
-                return this._tblUOM;
+                return this.tabletblUOM;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblUrineTestDataTable tblUrineTest {
             get {
-                return this._tblUrineTest;
+                return this.tabletblUrineTest;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblUrineTestNameDataTable tblUrineTestName {
             get {
-                return this._tblUrineTestName;
+                return this.tabletblUrineTestName;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblUserDetailsDataTable tblUserDetails {
             get {
-                return this._tblUserDetails;
+                return this.tabletblUserDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblVendorDataTable tblVendor {
             get {
-                return this._tblVendor;
+                return this.tabletblVendor;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public tblVendorRatingDataTable tblVendorRating {
             get {
-                return this._tblVendorRating;
+                return this.tabletblVendorRating;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpBrandNewDataTable SpBrandNew {
             get {
-                return this._SpBrandNew;
+                return this.tableSpBrandNew;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPCheckExistConsumerDataTable SPCheckExistConsumer {
             get {
-                return this._SPCheckExistConsumer;
+                return this.tableSPCheckExistConsumer;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPCheckGUIDDataTable SPCheckGUID {
             get {
-                return this._SPCheckGUID;
+                return this.tableSPCheckGUID;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPChronicDetailsDataTable SPChronicDetails {
             get {
-                return this._SPChronicDetails;
+                return this.tableSPChronicDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPDailyEntryWithGeneralDataTable SPDailyEntryWithGeneral {
             get {
-                return this._SPDailyEntryWithGeneral;
+                return this.tableSPDailyEntryWithGeneral;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPENTDetailsDataTable SPENTDetails {
             get {
-                return this._SPENTDetails;
+                return this.tableSPENTDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGeneralDetailsDataTable SPGeneralDetails {
             get {
-                return this._SPGeneralDetails;
+                return this.tableSPGeneralDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGenerateTokenNoDataTable SPGenerateTokenNo {
             get {
-                return this._SPGenerateTokenNo;
+                return this.tableSPGenerateTokenNo;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetAppointmentByIDDataTable SPGetAppointmentByID {
             get {
-                return this._SPGetAppointmentByID;
+                return this.tableSPGetAppointmentByID;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetAppointmentByNameDataTable SPGetAppointmentByName {
             get {
-                return this._SPGetAppointmentByName;
+                return this.tableSPGetAppointmentByName;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetAppointmentsDataTable SPGetAppointments {
             get {
-                return this._SPGetAppointments;
+                return this.tableSPGetAppointments;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetAppointNoDataTable SPGetAppointNo {
             get {
-                return this._SPGetAppointNo;
+                return this.tableSPGetAppointNo;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetCheckAppointmentDataTable SPGetCheckAppointment {
             get {
-                return this._SPGetCheckAppointment;
+                return this.tableSPGetCheckAppointment;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetCompanyDetailsDataTable SPGetCompanyDetails {
             get {
-                return this._SPGetCompanyDetails;
+                return this.tableSPGetCompanyDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpGetDataByIdDataTable SpGetDataById {
             get {
-                return this._SpGetDataById;
+                return this.tableSpGetDataById;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public spGetDataWithDateDataTable spGetDataWithDate {
             get {
-                return this._spGetDataWithDate;
+                return this.tablespGetDataWithDate;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetGUIDDataTable SPGetGUID {
             get {
-                return this._SPGetGUID;
+                return this.tableSPGetGUID;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetItemQtyByItemIDDataTable SPGetItemQtyByItemID {
             get {
-                return this._SPGetItemQtyByItemID;
+                return this.tableSPGetItemQtyByItemID;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetItemsDataTable SPGetItems {
             get {
-                return this._SPGetItems;
+                return this.tableSPGetItems;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpGetMasterDataTable SpGetMaster {
             get {
-                return this._SpGetMaster;
+                return this.tableSpGetMaster;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpGetMasterSelectDataTable SpGetMasterSelect {
             get {
-                return this._SpGetMasterSelect;
+                return this.tableSpGetMasterSelect;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpGetMasterSelectNUMDataTable SpGetMasterSelectNUM {
             get {
-                return this._SpGetMasterSelectNUM;
+                return this.tableSpGetMasterSelectNUM;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetMedCertDataTable SPGetMedCert {
             get {
-                return this._SPGetMedCert;
+                return this.tableSPGetMedCert;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetProductDetailsDataTable SPGetProductDetails {
             get {
-                return this._SPGetProductDetails;
+                return this.tableSPGetProductDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetProductDetailsByIDDataTable SPGetProductDetailsByID {
             get {
-                return this._SPGetProductDetailsByID;
+                return this.tableSPGetProductDetailsByID;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetReOrderQTYDataTable SPGetReOrderQTY {
             get {
-                return this._SPGetReOrderQTY;
+                return this.tableSPGetReOrderQTY;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetTopAppointmentsDataTable SPGetTopAppointments {
             get {
-                return this._SPGetTopAppointments;
+                return this.tableSPGetTopAppointments;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetVendorDataTable SPGetVendor {
             get {
-                return this._SPGetVendor;
+                return this.tableSPGetVendor;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPGetVendorRatingByIDDataTable SPGetVendorRatingByID {
             get {
-                return this._SPGetVendorRatingByID;
+                return this.tableSPGetVendorRatingByID;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpGroupNewDataTable SpGroupNew {
             get {
-                return this._SpGroupNew;
+                return this.tableSpGroupNew;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPHealthConsumerDataTable SPHealthConsumer {
             get {
-                return this._SPHealthConsumer;
+                return this.tableSPHealthConsumer;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpInwardNewDataTable SpInwardNew {
             get {
-                return this._SpInwardNew;
+                return this.tableSpInwardNew;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPLoginDataTable SPLogin {
             get {
-                return this._SPLogin;
+                return this.tableSPLogin;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpMasterDeletewithUserIdDataTable SpMasterDeletewithUserId {
             get {
-                return this._SpMasterDeletewithUserId;
+                return this.tableSpMasterDeletewithUserId;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPOBSDetailsDataTable SPOBSDetails {
             get {
-                return this._SPOBSDetails;
+                return this.tableSPOBSDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public spPatientHistoryReportDataTable spPatientHistoryReport {
             get {
-                return this._spPatientHistoryReport;
+                return this.tablespPatientHistoryReport;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpProductDataTable SpProduct {
             get {
-                return this._SpProduct;
+                return this.tableSpProduct;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpPurchaseInwardDetailsDataTable SpPurchaseInwardDetails {
             get {
-                return this._SpPurchaseInwardDetails;
+                return this.tableSpPurchaseInwardDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPReport_InvoiceDueDetailsDataTable SPReport_InvoiceDueDetails {
             get {
-                return this._SPReport_InvoiceDueDetails;
+                return this.tableSPReport_InvoiceDueDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPReport_MedicalEntryDetailsDataTable SPReport_MedicalEntryDetails {
             get {
-                return this._SPReport_MedicalEntryDetails;
+                return this.tableSPReport_MedicalEntryDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPReport_PatientIncomeDetailsDataTable SPReport_PatientIncomeDetails {
             get {
-                return this._SPReport_PatientIncomeDetails;
+                return this.tableSPReport_PatientIncomeDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPReport_PatientWiseMedicalEntryDetailsDataTable SPReport_PatientWiseMedicalEntryDetails {
             get {
-                return this._SPReport_PatientWiseMedicalEntryDetails;
+                return this.tableSPReport_PatientWiseMedicalEntryDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPReport_PrintDataTable SPReport_Print {
             get {
-                return this._SPReport_Print;
+                return this.tableSPReport_Print;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPReport_PurchaseDetailsDataTable SPReport_PurchaseDetails {
             get {
-                return this._SPReport_PurchaseDetails;
+                return this.tableSPReport_PurchaseDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPReport_VendorWisePurchaseDetailsDataTable SPReport_VendorWisePurchaseDetails {
             get {
-                return this._SPReport_VendorWisePurchaseDetails;
+                return this.tableSPReport_VendorWisePurchaseDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPrptPurchaseDetailsDataTable SPrptPurchaseDetails {
             get {
-                return this._SPrptPurchaseDetails;
+                return this.tableSPrptPurchaseDetails;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpSearchDataTable SpSearch {
             get {
-                return this._SpSearch;
+                return this.tableSpSearch;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpSearchWithDateDataTable SpSearchWithDate {
             get {
-                return this._SpSearchWithDate;
+                return this.tableSpSearchWithDate;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpSearchWithTwoFieldDataTable SpSearchWithTwoField {
             get {
-                return this._SpSearchWithTwoField;
+                return this.tableSpSearchWithTwoField;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPTOPGetReOrderQTYDataTable SPTOPGetReOrderQTY {
             get {
-                return this._SPTOPGetReOrderQTY;
+                return this.tableSPTOPGetReOrderQTY;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpUOMNewDataTable SpUOMNew {
             get {
-                return this._SpUOMNew;
+                return this.tableSpUOMNew;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpUserDataTable SpUser {
             get {
-                return this._SpUser;
+                return this.tableSpUser;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpValidateInsertDataTable SpValidateInsert {
             get {
-                return this._SpValidateInsert;
+                return this.tableSpValidateInsert;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpValidateUpdateDataTable SpValidateUpdate {
             get {
-                return this._SpValidateUpdate;
+                return this.tableSpValidateUpdate;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SPVendorNewDataTable SPVendorNew {
             get {
-                return this._SPVendorNew;
+                return this.tableSPVendorNew;
             }
         }
-
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SpVendorRatingDataTable SpVendorRating {
             get {
-                return this._SpVendorRating;
+                return this.tableSpVendorRating;
             }
         }
+        
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]

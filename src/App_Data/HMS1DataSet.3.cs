@@ -6,26 +6,12 @@ namespace Weltarex.App_Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("HMS1DataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class HMS1DataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class SPGeneralDetailsRow : global::System.Data.DataRow {
-            /// <summary>
-            /// Every accessor in this row finds its column through this typed table reference. If
-            /// it were null, each property and Is/Set method would throw NullReferenceException
-            /// before touching the data.
-            /// </summary>
-            private SPGeneralDetailsDataTable tableSPGeneralDetails;
-            
             /// <summary>
             /// DebuggerNonUserCode makes the debugger step over these accessors when Just My Code
             /// is on. Exceptions thrown here are reported at the caller's line.

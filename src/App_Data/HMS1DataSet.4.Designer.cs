@@ -4,6 +4,14 @@ namespace Weltarex.App_Data {
     public partial class HMS1DataSet : global::System.Data.DataSet {
 
         public partial class tblENTVisitRow : global::System.Data.DataRow {
+            
+            private tblENTVisitDataTable tabletblENTVisit;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblENTVisitRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblENTVisit = ((tblENTVisitDataTable)(this.Table));
+            }
 			
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFollowUpNull() {

@@ -11,6 +11,14 @@ namespace Weltarex.App_Data {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class SPGetProductDetailsRow : global::System.Data.DataRow {
+            
+            private SPGetProductDetailsDataTable tableSPGetProductDetails;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SPGetProductDetailsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSPGetProductDetails = ((SPGetProductDetailsDataTable)(this.Table));
+            }
 
             /// <summary>
             /// This writes DBNull into the column. Afterwards IsReorderQuantityNull returns true,

@@ -8,6 +8,14 @@ namespace Weltarex.App_Data {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblUOMRow : global::System.Data.DataRow {
+            
+            private tblUOMDataTable tabletblUOM;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tblUOMRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletblUOM = ((tblUOMDataTable)(this.Table));
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Status {

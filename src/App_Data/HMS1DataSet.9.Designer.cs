@@ -513,7 +513,6 @@ namespace Weltarex.App_Data {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class SPGeneralDetailsRow : global::System.Data.DataRow {
             
             private SPGeneralDetailsDataTable tableSPGeneralDetails;
