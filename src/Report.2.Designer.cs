@@ -6,6 +6,109 @@ namespace Weltarex {
     public partial class Report : global::System.Data.DataSet {
         public partial class PurchaseReturnDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnReturnId;
+            
+            private global::System.Data.DataColumn columnVendorID;
+            
+            private global::System.Data.DataColumn columnVendorCode;
+            
+            private global::System.Data.DataColumn columnVendorName;
+            
+            private global::System.Data.DataColumn columnVendorAddress;
+            
+            private global::System.Data.DataColumn columnVendorPhone;
+            
+            private global::System.Data.DataColumn columnVendorMobile;
+            
+            private global::System.Data.DataColumn columnVendorEmail;
+            
+            private global::System.Data.DataColumn columnReturnDetailsId;
+            
+            private global::System.Data.DataColumn columnItemID;
+            
+            private global::System.Data.DataColumn columnItemCode;
+            
+            private global::System.Data.DataColumn columnItemName;
+            
+            private global::System.Data.DataColumn columnItemShortName;
+            
+            private global::System.Data.DataColumn columnGroupName;
+            
+            private global::System.Data.DataColumn columnUOMName;
+            
+            private global::System.Data.DataColumn columnReasonID;
+            
+            private global::System.Data.DataColumn columnReason;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnCreatedDate;
+            
+            private PurchaseReturnRowChangeEventHandler ay;
+            
+            private PurchaseReturnRowChangeEventHandler az;
+            
+            private PurchaseReturnRowChangeEventHandler ba;
+            
+            private PurchaseReturnRowChangeEventHandler bb;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PurchaseReturnDataTable() {
+                this.TableName = "PurchaseReturn";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReturnIdColumn {
+                get {
+                    return this.columnReturnId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VendorIDColumn {
+                get {
+                    return this.columnVendorID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VendorCodeColumn {
+                get {
+                    return this.columnVendorCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VendorNameColumn {
+                get {
+                    return this.columnVendorName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VendorAddressColumn {
+                get {
+                    return this.columnVendorAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VendorPhoneColumn {
+                get {
+                    return this.columnVendorPhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VendorMobileColumn {
+                get {
+                    return this.columnVendorMobile;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VendorEmailColumn {
                 get {

@@ -18,6 +18,14 @@ namespace Weltarex {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class SpPurchaseInwardDetailsRow : global::System.Data.DataRow {
+            
+            private SpPurchaseInwardDetailsDataTable tableSpPurchaseInwardDetails;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SpPurchaseInwardDetailsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSpPurchaseInwardDetails = ((SpPurchaseInwardDetailsDataTable)(this.Table));
+            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VendorAddress {
                 get {

@@ -10,6 +10,14 @@ namespace Weltarex {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class SPGeneralDetailsRow : global::System.Data.DataRow {
+            
+            private SPGeneralDetailsDataTable tableSPGeneralDetails;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SPGeneralDetailsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSPGeneralDetails = ((SPGeneralDetailsDataTable)(this.Table));
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Gen_Condition {

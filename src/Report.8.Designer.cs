@@ -9,8 +9,6 @@ namespace Weltarex {
         ///</summary>
         public partial class SPGetReOrderQTYRow : global::System.Data.DataRow
         {
-            private SPGetReOrderQTYDataTable tableSPGetReOrderQTY;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ReorderQuantity
             {

@@ -11,6 +11,326 @@ namespace Weltarex {
         ///</summary>
         public partial class SPOBSDetailsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnDailyVisitNo;
+            
+            private global::System.Data.DataColumn columnDiabetic;
+            
+            private global::System.Data.DataColumn columnHyperTension;
+            
+            private global::System.Data.DataColumn columnWeight;
+            
+            private global::System.Data.DataColumn columnHeight;
+            
+            private global::System.Data.DataColumn columnPluse;
+            
+            private global::System.Data.DataColumn columnBp;
+            
+            private global::System.Data.DataColumn columnTemperature;
+            
+            private global::System.Data.DataColumn columnCreatedDate;
+            
+            private global::System.Data.DataColumn columnHistory;
+            
+            private global::System.Data.DataColumn columnPelvic;
+            
+            private global::System.Data.DataColumn columnInvestigation;
+            
+            private global::System.Data.DataColumn columnFollowup;
+            
+            private global::System.Data.DataColumn columnTreatment;
+            
+            private global::System.Data.DataColumn columnCVS;
+            
+            private global::System.Data.DataColumn columnRS;
+            
+            private global::System.Data.DataColumn columnPA;
+            
+            private global::System.Data.DataColumn columnConsumerName;
+            
+            private global::System.Data.DataColumn columnComplaint;
+            
+            private global::System.Data.DataColumn columnGeneral_Condition;
+            
+            private global::System.Data.DataColumn columnAge;
+            
+            private global::System.Data.DataColumn columnBMI;
+            
+            private global::System.Data.DataColumn columnPhoto;
+            
+            private global::System.Data.DataColumn columnHospitalName;
+            
+            private global::System.Data.DataColumn columnAddress;
+            
+            private SPOBSDetailsRowChangeEventHandler t;
+            
+            private SPOBSDetailsRowChangeEventHandler u;
+            
+            private SPOBSDetailsRowChangeEventHandler v;
+            
+            private SPOBSDetailsRowChangeEventHandler w;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SPOBSDetailsDataTable() {
+                this.TableName = "SPOBSDetails";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DailyVisitNoColumn {
+                get {
+                    return this.columnDailyVisitNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DiabeticColumn {
+                get {
+                    return this.columnDiabetic;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HyperTensionColumn {
+                get {
+                    return this.columnHyperTension;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WeightColumn {
+                get {
+                    return this.columnWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HeightColumn {
+                get {
+                    return this.columnHeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PluseColumn {
+                get {
+                    return this.columnPluse;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BpColumn {
+                get {
+                    return this.columnBp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TemperatureColumn {
+                get {
+                    return this.columnTemperature;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedDateColumn {
+                get {
+                    return this.columnCreatedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HistoryColumn {
+                get {
+                    return this.columnHistory;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PelvicColumn {
+                get {
+                    return this.columnPelvic;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvestigationColumn {
+                get {
+                    return this.columnInvestigation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FollowupColumn {
+                get {
+                    return this.columnFollowup;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TreatmentColumn {
+                get {
+                    return this.columnTreatment;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CVSColumn {
+                get {
+                    return this.columnCVS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RSColumn {
+                get {
+                    return this.columnRS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PAColumn {
+                get {
+                    return this.columnPA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsumerNameColumn {
+                get {
+                    return this.columnConsumerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComplaintColumn {
+                get {
+                    return this.columnComplaint;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn General_ConditionColumn {
+                get {
+                    return this.columnGeneral_Condition;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgeColumn {
+                get {
+                    return this.columnAge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BMIColumn {
+                get {
+                    return this.columnBMI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PhotoColumn {
+                get {
+                    return this.columnPhoto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HospitalNameColumn {
+                get {
+                    return this.columnHospitalName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            public event SPOBSDetailsRowChangeEventHandler SPOBSDetailsRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.t = ((SPOBSDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.t, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.t = ((SPOBSDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.t, value)));
+                }
+            }
+            
+            public event SPOBSDetailsRowChangeEventHandler SPOBSDetailsRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.u = ((SPOBSDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.u, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.u = ((SPOBSDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.u, value)));
+                }
+            }
+            
+            public event SPOBSDetailsRowChangeEventHandler SPOBSDetailsRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.v = ((SPOBSDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.v, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.v = ((SPOBSDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.v, value)));
+                }
+            }
+            
+            public event SPOBSDetailsRowChangeEventHandler SPOBSDetailsRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.w = ((SPOBSDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.w, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.w = ((SPOBSDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.w, value)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnDailyVisitNo = base.Columns["DailyVisitNo"];
+                this.columnDiabetic = base.Columns["Diabetic"];
+                this.columnHyperTension = base.Columns["HyperTension"];
+                this.columnWeight = base.Columns["Weight"];
+                this.columnHeight = base.Columns["Height"];
+                this.columnPluse = base.Columns["Pluse"];
+                this.columnBp = base.Columns["Bp"];
+                this.columnTemperature = base.Columns["Temperature"];
+                this.columnCreatedDate = base.Columns["CreatedDate"];
+                this.columnHistory = base.Columns["History"];
+                this.columnPelvic = base.Columns["Pelvic"];
+                this.columnInvestigation = base.Columns["Investigation"];
+                this.columnFollowup = base.Columns["Followup"];
+                this.columnTreatment = base.Columns["Treatment"];
+                this.columnCVS = base.Columns["CVS"];
+                this.columnRS = base.Columns["RS"];
+                this.columnPA = base.Columns["PA"];
+                this.columnConsumerName = base.Columns["ConsumerName"];
+                this.columnComplaint = base.Columns["Complaint"];
+                this.columnGeneral_Condition = base.Columns["General_Condition"];
+                this.columnAge = base.Columns["Age"];
+                this.columnBMI = base.Columns["BMI"];
+                this.columnPhoto = base.Columns["Photo"];
+                this.columnHospitalName = base.Columns["HospitalName"];
+                this.columnAddress = base.Columns["Address"];
+            }
+            
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnDailyVisitNo = new global::System.Data.DataColumn("DailyVisitNo", typeof(string), null, global::System.Data.MappingType.Element);
@@ -649,6 +969,68 @@ namespace Weltarex {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveSPChronicDetailsRow(SPChronicDetailsRow row) {
                 this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                Report ds = new Report();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "SPChronicDetailsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }
