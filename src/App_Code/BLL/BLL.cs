@@ -112,7 +112,7 @@ namespace Weltarex.App_Code.BLL
                 cmb.DisplayMember = TextField;
                 cmb.ValueMember = valueField;
                 cmb.SelectedValue = 0;
-                cmb.Text = Convert.ToString(cmb.SelectedItem);
+                cmb.Text = Convert.ToString((cmb.SelectedItem as DataRowView)?[TextField]);
 
             }
             return cmb;
