@@ -177,9 +177,9 @@ namespace Weltarex.Tests
                 Assert.False(first.Visible);
                 Assert.True(second.Visible);
 
-                BLL.formClose(second, 13);
+                BLL.formClose(second, (int)Keys.Enter);
                 Assert.False(second.IsDisposed);
-                BLL.formClose(second, 27);
+                BLL.formClose(second, (int)Keys.Escape);
                 Assert.True(second.IsDisposed);
             }
         }

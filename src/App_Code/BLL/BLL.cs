@@ -25,8 +25,7 @@ namespace Weltarex.App_Code.BLL
 
         public static void formClose(Form frm, int KeyValue)
         {            
-            // 27 is the Escape key code.
-            if (KeyValue == 27)
+            if (KeyValue == (int)Keys.Escape)
                 frm.Close();
         }
 
