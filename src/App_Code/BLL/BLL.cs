@@ -208,7 +208,7 @@ namespace Weltarex.App_Code.BLL
             }
             catch
             {
-                result = System.DateTime.ParseExact(sDate, System.Globalization.CultureInfo.CurrentUICulture.DateTimeFormat.ShortDatePattern.ToString(), null);
+                result = System.DateTime.ParseExact(sDate, System.Globalization.CultureInfo.CurrentUICulture.DateTimeFormat.ShortDatePattern, null);
             }
 
             return result;
